@@ -1,0 +1,11 @@
+namespace Dorratix.Helper
+{
+    public class Enums
+    {
+        public enum LisansMakineTipi
+        {
+            Server,
+            Client
+        }
+    }
+}
