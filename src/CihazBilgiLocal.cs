@@ -1,5 +1,5 @@
 using Dorratix.Helper;
-using Dorratix.Helper.Enums;
+using static Dorratix.Helper.Enums;
 using Dorratix.JaldaTroServis;
 using System;
 using System.Collections.Generic;
