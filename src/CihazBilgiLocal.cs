@@ -91,13 +91,9 @@ namespace Dorratix
                 else
                     result = DataLayerClient.GetLayer.ExecQuery(query.ToString());
 
-                // CREATE TABLE reports no rows affected, so a successful create is not above zero
-                // and yields false; an error such as the table already existing is caught and also
-                // yields false.
-                if (result > 0)
-                    return true;
-                else
-                    return false;
+                // CREATE TABLE reports no row count, so reaching here means the table was created;
+                // an error such as the table already existing is caught and yields false.
+                return true;
             }
             catch (Exception ex)
             {
@@ -191,9 +187,8 @@ namespace Dorratix
         public bool CihazBilgiSifirla(LisansMakineTipi makineTipi, System.Data.SqlClient.SqlTransaction trans)
         {
             StringBuilder query = new StringBuilder();
-            // TRUNCATE removes every row and resets the identity seed back to 1. Because it
-            // reports no row count, result is not above zero on success and this method returns
-            // false even when the table was emptied.
+            // TRUNCATE removes every row and resets the identity seed back to 1. It reports no
+            // row count, so reaching the end without an error means the table was emptied.
             query.Append("TRUNCATE TABLE CIHAZ_BILGILERI");
 
             try
@@ -204,10 +199,7 @@ namespace Dorratix
                 else
                     result = DataLayerClient.GetLayer.ExecQuery(query.ToString(), trans);
 
-                if (result > 0)
-                    return true;
-                else
-                    return false;
+                return true;
             }
             catch (Exception ex)
             {

@@ -187,6 +187,8 @@ namespace Dorratix
                 {
                     kbc = kbc.CihazBilgiGetir(LisansMakineTipi.Client);
 
+                    if (kbc == null) return false;
+
                     string serverKimlik = kbc.Kimlik;
 
                     Lisans sLisans = AnahtarCoz(serverKimlik);

@@ -1,0 +1,63 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Net.Sockets;
+using System.Reflection;
+using System.Threading;
+
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
+namespace Dorratix.Tests
+{
+    /// <summary>
+    /// Starts the stand-ins once for the test run, on loopback, and stops them when it ends.
+    /// </summary>
+    static class TestOrtam
+    {
+        public const int SqlPort = 14330;
+
+        static readonly Process[] standIns;
+
+        static TestOrtam()
+        {
+            string veriDizini = Path.Combine(Path.GetTempPath(), "security-tests-" + Guid.NewGuid().ToString("N"));
+            standIns = new[] { Baslat("SqlServerStandIn", SqlPort, veriDizini) };
+            AppDomain.CurrentDomain.ProcessExit += (s, e) => Durdur();
+            AppDomain.CurrentDomain.DomainUnload += (s, e) => Durdur();
+        }
+
+        /// <summary>
+        /// A connection string to a new, empty database of the SQL Server stand-in.
+        /// </summary>
+        public static string YeniVeritabani()
+        {
+            return $"Data Source=127.0.0.1,{SqlPort};Initial Catalog=db{Guid.NewGuid():N};User ID=sa;Password=standin";
+        }
+
+        static string Metadata(string anahtar)
+        {
+            return typeof(TestOrtam).Assembly.GetCustomAttributes<AssemblyMetadataAttribute>().First(a => a.Key == anahtar).Value;
+        }
+
+        static Process Baslat(string ad, int port, string arguman)
+        {
+            string dll = Path.Combine(Metadata("StubsDizini"), ad, "bin", Metadata("Configuration"), "net10.0", ad + ".dll");
+            var surec = Process.Start(new ProcessStartInfo("dotnet", $"\"{dll}\" {port} \"{arguman}\"") { UseShellExecute = false });
+
+            for (var sure = Stopwatch.StartNew(); ; Thread.Sleep(200))
+            {
+                try
+                {
+                    using (new TcpClient("127.0.0.1", port)) return surec;
+                }
+                catch (SocketException) when (sure.Elapsed < TimeSpan.FromSeconds(30) && !surec.HasExited) { }
+            }
+        }
+
+        static void Durdur()
+        {
+            foreach (var surec in standIns.Where(p => !p.HasExited)) surec.Kill();
+        }
+    }
+}
