@@ -17,14 +17,27 @@ namespace Dorratix.Tests
     {
         public const int SqlPort = 14330;
 
+        /// <summary>
+        /// The licence-server stand-in's port (App.config's endpoint) and the program tag it serves.
+        /// </summary>
+        public const int LisansServisiPort = 8733;
+        public static readonly string ProgramTag = "TEST";
+
         static readonly Process[] standIns;
 
         static TestOrtam()
         {
             string veriDizini = Path.Combine(Path.GetTempPath(), "security-tests-" + Guid.NewGuid().ToString("N"));
-            standIns = new[] { Baslat("SqlServerStandIn", SqlPort, veriDizini) };
+            standIns = new[] { Baslat("SqlServerStandIn", SqlPort, veriDizini), Baslat("LisansServisi", LisansServisiPort, ProgramTag) };
             AppDomain.CurrentDomain.ProcessExit += (s, e) => Durdur();
             AppDomain.CurrentDomain.DomainUnload += (s, e) => Durdur();
+        }
+
+        /// <summary>
+        /// Makes sure that the stand-ins run; tests that reach them only through App.config call it.
+        /// </summary>
+        public static void Hazirla()
+        {
         }
 
         /// <summary>
