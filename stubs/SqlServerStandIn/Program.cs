@@ -30,7 +30,7 @@ class SqlError : Exception
     public SqlError(int number, string message) : base(message) { Number = number; }
 }
 
-enum ColumnKind { Int, DateTime, Float, NVarChar }
+enum ColumnKind { Int, DateTime, NVarChar }
 
 class TdsSession
 {
@@ -394,7 +394,6 @@ class TdsSession
         string t = (declaredType ?? "").ToUpperInvariant();
         if (name.Equals("GETDATE()", StringComparison.OrdinalIgnoreCase) || t.Contains("DATE") || t.Contains("TIME")) return ColumnKind.DateTime;
         if (t.Contains("INT")) return ColumnKind.Int;
-        if (t.Contains("REAL") || t.Contains("FLOA") || t.Contains("DOUB")) return ColumnKind.Float;
         return ColumnKind.NVarChar;
     }
 
@@ -414,7 +413,6 @@ class TdsSession
             {
                 case ColumnKind.Int: w.Write((byte)0x26); w.Write((byte)4); break;
                 case ColumnKind.DateTime: w.Write((byte)0x6F); w.Write((byte)8); break;
-                case ColumnKind.Float: w.Write((byte)0x6D); w.Write((byte)8); break;
                 default: w.Write((byte)0xE7); w.Write((ushort)0xFFFF); w.Write(Collation); break;
             }
             w.Write(Utf16Short(name.EndsWith(")") ? "" : name));
@@ -435,15 +433,10 @@ class TdsSession
                 w.Write((byte)4);
                 w.Write(Convert.ToInt32(value));
                 break;
-            case ColumnKind.Float:
-                if (value == null) { w.Write((byte)0); break; }
-                w.Write((byte)8);
-                w.Write(Convert.ToDouble(value));
-                break;
             case ColumnKind.DateTime:
             {
                 if (value == null) { w.Write((byte)0); break; }
-                DateTime dt = value as DateTime? ?? DateTime.Parse(value.ToString(), CultureInfo.InvariantCulture);
+                DateTime dt = DateTime.Parse(value.ToString(), CultureInfo.InvariantCulture);
                 int days = (dt.Date - Epoch).Days;
                 long ticks = (long)Math.Round(dt.TimeOfDay.TotalMilliseconds * 0.3);
                 if (ticks >= 300L * 86400) { days++; ticks = 0; }

@@ -18,15 +18,7 @@ namespace Dorratix.Tests
 
         public CihazBilgiLocalTests()
         {
-            new LisansYonetim("TEST", LisansMakineTipi.Client, TestOrtam.YeniVeritabani(), TestOrtam.YeniVeritabani());
-        }
-
-        static void Ekle(LisansMakineTipi makineTipi, string cihazId, CihazLisansCinsi cinsi, string kimlik)
-        {
-            DataLayer layer = makineTipi == LisansMakineTipi.Server ? (DataLayer)DataLayerYonetim.GetLayer : DataLayerClient.GetLayer;
-            SqlTransaction trans = layer.OpenTransaction(IsolationLevel.ReadCommitted);
-            Assert.True(new CihazBilgiLocal().CihazBilgiEkle(new CihazBilgiLocal { CihazId = cihazId, Aciklama = "Makine " + cihazId, Kimlik = kimlik, CihazCinsi = cinsi }, makineTipi, trans));
-            trans.Commit();
+            new LisansYonetim(TestOrtam.ProgramTag, LisansMakineTipi.Client, TestOrtam.YeniVeritabani(), TestOrtam.YeniVeritabani());
         }
 
         [Theory]
@@ -38,7 +30,7 @@ namespace Dorratix.Tests
             Assert.True(cihaz.TabloOlustur(makineTipi));
             Assert.True(cihaz.TabloMevcut(makineTipi));
 
-            Ekle(makineTipi, "CPU-1", CihazLisansCinsi.Server, "kimlik-1");
+            TestOrtam.CihazEkle(makineTipi, "CPU-1", CihazLisansCinsi.Server, "kimlik-1");
             var okunan = cihaz.CihazBilgiGetir(makineTipi);
             Assert.Equal(new object[] { 1, "CPU-1", "Makine CPU-1", "kimlik-1", CihazLisansCinsi.Server },
                 new object[] { okunan.Id, okunan.CihazId, okunan.Aciklama, okunan.Kimlik, okunan.CihazCinsi });
@@ -50,13 +42,12 @@ namespace Dorratix.Tests
             var guncel = cihaz.CihazBilgiGetir(makineTipi);
             Assert.Equal(("Yeni", new DateTime(2025, 1, 2, 3, 4, 5)), (guncel.Aciklama, guncel.LastUpDate));
 
-            DataLayer layer = makineTipi == LisansMakineTipi.Server ? (DataLayer)DataLayerYonetim.GetLayer : DataLayerClient.GetLayer;
-            SqlTransaction trans = layer.OpenTransaction(IsolationLevel.ReadCommitted);
+            SqlTransaction trans = TestOrtam.Katman(makineTipi).OpenTransaction(IsolationLevel.ReadCommitted);
             Assert.True(cihaz.CihazBilgiSifirla(makineTipi, trans));
             trans.Commit();
             Assert.Null(cihaz.CihazBilgiGetir(makineTipi));
 
-            Ekle(makineTipi, "CPU-2", CihazLisansCinsi.Server, "kimlik-2");
+            TestOrtam.CihazEkle(makineTipi, "CPU-2", CihazLisansCinsi.Server, "kimlik-2");
             Assert.Equal(1, cihaz.CihazBilgiGetir(makineTipi).Id);
         }
 
@@ -75,8 +66,8 @@ namespace Dorratix.Tests
         public void CihazBilgiGetirKimligiOlanIlkSatiriVerir()
         {
             cihaz.TabloOlustur(LisansMakineTipi.Server);
-            Ekle(LisansMakineTipi.Server, "KASA-1", CihazLisansCinsi.Client, string.Empty);
-            Ekle(LisansMakineTipi.Server, "CPU-1", CihazLisansCinsi.Server, "kimlik-1");
+            TestOrtam.CihazEkle(LisansMakineTipi.Server, "KASA-1", CihazLisansCinsi.Client, string.Empty);
+            TestOrtam.CihazEkle(LisansMakineTipi.Server, "CPU-1", CihazLisansCinsi.Server, "kimlik-1");
 
             Assert.Equal("CPU-1", cihaz.CihazBilgiGetir(LisansMakineTipi.Server).CihazId);
         }
@@ -109,8 +100,8 @@ namespace Dorratix.Tests
         public void CihazListesiHerSatiriLisansKoduylaVerir()
         {
             cihaz.TabloOlustur(LisansMakineTipi.Server);
-            Ekle(LisansMakineTipi.Server, "CPU-1", CihazLisansCinsi.Server, "kimlik-1");
-            Ekle(LisansMakineTipi.Server, "KASA-1", CihazLisansCinsi.Client, string.Empty);
+            TestOrtam.CihazEkle(LisansMakineTipi.Server, "CPU-1", CihazLisansCinsi.Server, "kimlik-1");
+            TestOrtam.CihazEkle(LisansMakineTipi.Server, "KASA-1", CihazLisansCinsi.Client, string.Empty);
             Guid lisansKodu = Guid.NewGuid();
 
             var liste = CihazBilgiLocal.CihazListeGetir(lisansKodu);

@@ -13,7 +13,7 @@ namespace Dorratix.Tests
         [Fact]
         public void YonetimTablosuYokkenKasaTablosuOlusurLisansGecersizDoner()
         {
-            var lisans = new LisansYonetim("TEST", LisansMakineTipi.Client, TestOrtam.YeniVeritabani(), TestOrtam.YeniVeritabani());
+            var lisans = new LisansYonetim(TestOrtam.ProgramTag, LisansMakineTipi.Client, TestOrtam.YeniVeritabani(), TestOrtam.YeniVeritabani());
 
             Assert.Equal(Tuple.Create(false, "Geçersiz Lisans"), lisans.Lisans());
             Assert.True(new CihazBilgiLocal().TabloMevcut(LisansMakineTipi.Client));
@@ -22,7 +22,7 @@ namespace Dorratix.Tests
         [Fact]
         public void YonetimTablosuBosKenLisansGecersizDoner()
         {
-            var lisans = new LisansYonetim("TEST", LisansMakineTipi.Client, TestOrtam.YeniVeritabani(), TestOrtam.YeniVeritabani());
+            var lisans = new LisansYonetim(TestOrtam.ProgramTag, LisansMakineTipi.Client, TestOrtam.YeniVeritabani(), TestOrtam.YeniVeritabani());
             new CihazBilgiLocal().TabloOlustur(LisansMakineTipi.Server);
 
             Assert.Equal(Tuple.Create(false, "Geçersiz Lisans"), lisans.Lisans());

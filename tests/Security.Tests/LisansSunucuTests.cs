@@ -1,5 +1,4 @@
 using System;
-using System.Data;
 using System.ServiceModel;
 using System.Windows.Forms;
 using Dorratix.Helper;
@@ -53,9 +52,7 @@ namespace Dorratix.Tests
             cihaz.TabloOlustur(LisansMakineTipi.Server);
             Assert.False(lisansYonetim.LisansKontrolYonetim());
 
-            var trans = DataLayerYonetim.GetLayer.OpenTransaction(IsolationLevel.ReadCommitted);
-            cihaz.CihazBilgiEkle(new CihazBilgiLocal { CihazId = "BASKA-CPU", Aciklama = "Başka", Kimlik = "kimlik", CihazCinsi = CihazLisansCinsi.Server }, LisansMakineTipi.Server, trans);
-            trans.Commit();
+            TestOrtam.CihazEkle(LisansMakineTipi.Server, "BASKA-CPU", CihazLisansCinsi.Server, "kimlik");
             Assert.False(lisansYonetim.LisansKontrolYonetim());
         }
 

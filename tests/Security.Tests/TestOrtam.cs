@@ -1,10 +1,15 @@
 using System;
+using System.Data;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Net.Sockets;
 using System.Reflection;
 using System.Threading;
+using Dorratix.Helper;
+using Dorratix.JaldaTroServis;
+using Xunit;
+using static Dorratix.Helper.Enums;
 
 [assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
 
@@ -46,6 +51,21 @@ namespace Dorratix.Tests
         public static string YeniVeritabani()
         {
             return $"Data Source=127.0.0.1,{SqlPort};Initial Catalog=db{Guid.NewGuid():N};User ID=sa;Password=standin";
+        }
+
+        public static DataLayer Katman(LisansMakineTipi makineTipi)
+        {
+            return makineTipi == LisansMakineTipi.Server ? (DataLayer)DataLayerYonetim.GetLayer : DataLayerClient.GetLayer;
+        }
+
+        /// <summary>
+        /// Writes one device row through CihazBilgiEkle, in a committed transaction.
+        /// </summary>
+        public static void CihazEkle(LisansMakineTipi makineTipi, string cihazId, CihazLisansCinsi cinsi, string kimlik)
+        {
+            var trans = Katman(makineTipi).OpenTransaction(IsolationLevel.ReadCommitted);
+            Assert.True(new CihazBilgiLocal().CihazBilgiEkle(new CihazBilgiLocal { CihazId = cihazId, Aciklama = "Makine " + cihazId, Kimlik = kimlik, CihazCinsi = cinsi }, makineTipi, trans));
+            trans.Commit();
         }
 
         static string Metadata(string anahtar)
