@@ -239,10 +239,10 @@ namespace Dorratix
             StringBuilder query = new StringBuilder();
             query.Append("SELECT [cb_Id],[cb_create_date],[cb_lastup_date],[cb_cihazId],[cb_aciklama],[cb_kimlik],[cb_CihazCinsi] FROM [dbo].[CIHAZ_BILGILERI]");
 
+            System.Data.SqlClient.SqlDataReader dr = null;
             try
             {
                 List<CihazBilgiLocal> cihazListe = new List<CihazBilgiLocal>();
-                System.Data.SqlClient.SqlDataReader dr;
 
                 if (makineTipi == LisansMakineTipi.Server)
                     dr = DataLayerYonetim.GetLayer.ReadData(query.ToString());
@@ -287,6 +287,11 @@ namespace Dorratix
             catch (Exception ex)
             {
                 throw ex;
+            }
+            finally
+            {
+                if (dr != null)
+                    dr.Close();
             }
         }
 
@@ -354,15 +359,14 @@ namespace Dorratix
             CihazBilgiLocal sunucuData = null;
 
             StringBuilder query = new StringBuilder();
-            // Only rows with cb_CihazCinsi = 0 are matched, and the id is inlined with single
-            // quotes doubled, so O'Brien becomes O''Brien and cannot end the literal. A null
-            // cihazId is searched as an empty string.
-            query.AppendFormat("select * from CIHAZ_BILGILERI where cb_CihazCinsi = 0 and cb_CihazId = '{0}' \n", (cihazId ?? string.Empty).Replace("'", "''"));
+            // Only rows with cb_CihazCinsi = 0 are matched, and the id is sent as a parameter. A
+            // null cihazId is searched as an empty string.
+            query.Append("select * from CIHAZ_BILGILERI where cb_CihazCinsi = 0 and cb_CihazId = @cihazId \n");
 
             System.Data.SqlClient.SqlTransaction trans = DataLayerYonetim.GetLayer.OpenTransaction(System.Data.IsolationLevel.ReadCommitted);
             // The reader is opened outside trans and stays open while the update or insert runs,
             // so the data layer must allow that on the same connection.
-            System.Data.SqlClient.SqlDataReader dr = DataLayerYonetim.GetLayer.ReadData(query.ToString());
+            System.Data.SqlClient.SqlDataReader dr = DataLayerYonetim.GetLayer.ReadData(query.ToString(), new System.Data.SqlClient.SqlParameter { ParameterName = "@cihazId", Value = cihazId ?? string.Empty, SqlDbType = System.Data.SqlDbType.NVarChar });
             try
             {
                 if (dr != null && dr.HasRows)
@@ -391,7 +395,9 @@ namespace Dorratix
                     sunucuData.Aciklama = cihazAciklama;
                     sunucuData.LastUpDate = DateTime.Now;
 
-                    if (CihazBilgiGuncelle(sunucuData, LisansMakineTipi.Server))
+                    var result = CihazBilgiGuncelle(sunucuData, LisansMakineTipi.Server);
+                    trans.Commit();
+                    if (result)
                         return true;
                 }
                 else
@@ -406,8 +412,7 @@ namespace Dorratix
                         LastUpDate = DateTime.Now
                     };
 
-                    // Only the insert runs inside trans and only this branch commits it; the
-                    // update branch above never commits or rolls back the transaction it opened.
+                    // Only the insert runs inside trans; both branches commit it.
                     var result = CihazBilgiEkle(sunucuData, LisansMakineTipi.Server, trans);
                     trans.Commit();
                     if (result)

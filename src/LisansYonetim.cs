@@ -46,7 +46,7 @@ namespace Dorratix
                     if (LisansKontrolYonetim()) return new Tuple<bool, string>(true, "Lisans Aktif");
 
                     var frm = new FrmLisans();
-                    frm.ShowDialog();
+                    if (frm.ShowDialog() != DialogResult.OK) return new Tuple<bool, string>(false, "Geçersiz Lisans");
                     return LisansKaydetKontrolYonetim(Guid.Parse(frm.Tag.ToString()), lisansMakineTipi);
                 }
                 else

@@ -49,12 +49,14 @@ namespace Dorratix.Helper
         /// <summary>
         /// Okuyucu kendi bağlantısında açılır; okuyucu kapanınca bağlantı da kapanır.
         /// </summary>
-        public SqlDataReader ReadData(string query)
+        public SqlDataReader ReadData(string query, params SqlParameter[] parameters)
         {
             SqlConnection cnn = baglantiAc();
             try
             {
-                return new SqlCommand(query, cnn).ExecuteReader(CommandBehavior.CloseConnection);
+                SqlCommand cmd = new SqlCommand(query, cnn);
+                cmd.Parameters.AddRange(parameters);
+                return cmd.ExecuteReader(CommandBehavior.CloseConnection);
             }
             catch (Exception)
             {

@@ -70,6 +70,11 @@ namespace Dorratix.Tests
             TestOrtam.CihazEkle(LisansMakineTipi.Server, "CPU-1", CihazLisansCinsi.Server, "kimlik-1");
 
             Assert.Equal("CPU-1", cihaz.CihazBilgiGetir(LisansMakineTipi.Server).CihazId);
+
+            // With one pooled connection, a second read only gets one if the first gave it back.
+            DataLayerYonetim.CnnString += ";Max Pool Size=1;Connect Timeout=2";
+            cihaz.CihazBilgiGetir(LisansMakineTipi.Server);
+            Assert.Equal("CPU-1", cihaz.CihazBilgiGetir(LisansMakineTipi.Server).CihazId);
         }
 
         [Fact]

@@ -24,22 +24,42 @@ namespace Dorratix.Tests
         {
             var lisansYonetim = new LisansYonetim(TestOrtam.ProgramTag, LisansMakineTipi.Server, TestOrtam.YeniVeritabani());
             string lisansKodu = Guid.NewGuid().ToString();
-            var timer = new Timer { Interval = 100 };
-            timer.Tick += (s, e) =>
+            PencereAcilinca(frm =>
             {
-                Form frm = Application.OpenForms["FrmLisans"];
-                if (frm == null) return;
-                timer.Stop();
                 frm.Controls["txtLisansKodu"].Text = lisansKodu;
                 ((Button)frm.Controls["btnTamam"]).PerformClick();
-            };
-            timer.Start();
+            });
 
             Tuple<bool, string> sonuc = lisansYonetim.Lisans();
 
             Assert.False(sonuc.Item1);
             Assert.StartsWith(lisansKodu + " lisans kodu geçerli değil.", sonuc.Item2);
             Assert.Contains($"{CryDll.CPUSeri()} {Environment.MachineName} Server", sonuc.Item2);
+        }
+
+        [Fact]
+        public void LisansPenceresiKodGirilmedenKapanirsaLisansGecersizDoner()
+        {
+            var lisansYonetim = new LisansYonetim(TestOrtam.ProgramTag, LisansMakineTipi.Server, TestOrtam.YeniVeritabani());
+            PencereAcilinca(frm => frm.Close());
+
+            Assert.Equal(Tuple.Create(false, "Geçersiz Lisans"), lisansYonetim.Lisans());
+        }
+
+        /// <summary>
+        /// Acts on the licence dialog as a user would, once Lisans() has shown it.
+        /// </summary>
+        static void PencereAcilinca(Action<Form> islem)
+        {
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                Form frm = Application.OpenForms["FrmLisans"];
+                if (frm == null) return;
+                timer.Stop();
+                islem(frm);
+            };
+            timer.Start();
         }
 
         [Fact]
