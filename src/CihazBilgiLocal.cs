@@ -4,7 +4,6 @@ using Dorratix.JaldaTroServis;
 using System;
 using System.Collections.Generic;
 using System.Management;
-using System.Net.NetworkInformation;
 using System.Text;
 
 namespace Dorratix
@@ -67,13 +66,12 @@ namespace Dorratix
             else
                 result = Convert.ToInt32(DataLayerClient.GetLayer.ExecScalar(query));
 
-            return result == 1 ? true : false;
+            return result == 1;
         }
 
 
         public bool TabloOlustur(LisansMakineTipi makineTipi)
         {
-            int result;
             StringBuilder query = new StringBuilder();
 
             query.Append("CREATE TABLE [dbo].[CIHAZ_BILGILERI]  \n");
@@ -87,9 +85,9 @@ namespace Dorratix
             try
             {
                 if (makineTipi == LisansMakineTipi.Server)
-                    result = DataLayerYonetim.GetLayer.ExecQuery(query.ToString());
+                    DataLayerYonetim.GetLayer.ExecQuery(query.ToString());
                 else
-                    result = DataLayerClient.GetLayer.ExecQuery(query.ToString());
+                    DataLayerClient.GetLayer.ExecQuery(query.ToString());
 
                 // CREATE TABLE reports no row count, so reaching here means the table was created;
                 // an error such as the table already existing is caught and yields false.
@@ -193,11 +191,10 @@ namespace Dorratix
 
             try
             {
-                int result;
                 if (makineTipi == LisansMakineTipi.Server)
-                    result = DataLayerYonetim.GetLayer.ExecQuery(query.ToString(), trans);
+                    DataLayerYonetim.GetLayer.ExecQuery(query.ToString(), trans);
                 else
-                    result = DataLayerClient.GetLayer.ExecQuery(query.ToString(), trans);
+                    DataLayerClient.GetLayer.ExecQuery(query.ToString(), trans);
 
                 return true;
             }
@@ -219,9 +216,9 @@ namespace Dorratix
             {
                 int result;
                 if (makineTipi == LisansMakineTipi.Server)
-                    result = DataLayerYonetim.GetLayer.ExecQuery(query.ToString(), new System.Data.SqlClient.SqlParameter { ParameterName = "@id", Value = id, SqlDbType = System.Data.SqlDbType.Int });
+                    result = DataLayerYonetim.GetLayer.ExecQuery(query, new System.Data.SqlClient.SqlParameter { ParameterName = "@id", Value = id, SqlDbType = System.Data.SqlDbType.Int });
                 else
-                    result = DataLayerClient.GetLayer.ExecQuery(query.ToString(), new System.Data.SqlClient.SqlParameter { ParameterName = "@id", Value = id, SqlDbType = System.Data.SqlDbType.Int });
+                    result = DataLayerClient.GetLayer.ExecQuery(query, new System.Data.SqlClient.SqlParameter { ParameterName = "@id", Value = id, SqlDbType = System.Data.SqlDbType.Int });
 
                 if (result > 0)
                     return true;
@@ -268,14 +265,14 @@ namespace Dorratix
                 // cannot tell the two apart.
                 if (cihazListe.Count > 0)
                 {
-                    foreach (CihazBilgiLocal Cihaz in cihazListe)
+                    foreach (CihazBilgiLocal cihaz in cihazListe)
                     {
                         // Rows whose Kimlik is empty are skipped, so the first row with a Kimlik
                         // wins and null is returned when none has one. A NULL column makes
                         // GetString throw instead.
-                        if (Cihaz.Kimlik != string.Empty)
+                        if (cihaz.Kimlik != string.Empty)
                         {
-                            return Cihaz;
+                            return cihaz;
                         }
                     }
 
@@ -345,8 +342,7 @@ namespace Dorratix
         {
             try
             {
-                object obj = DataLayerYonetim.GetLayer.ExecScalar("select GETDATE()");
-                return Convert.ToDateTime(obj);
+                return Convert.ToDateTime(DataLayerYonetim.GetLayer.ExecScalar("select GETDATE()"));
             }
             catch (Exception ex)
             {
@@ -443,7 +439,7 @@ namespace Dorratix
     {
         public static string GetBiosInformation()
         {
-            string bioInfo = "";
+            string biosInfo = "";
             try
             {
                 ManagementObjectSearcher searcher = new ManagementObjectSearcher("SELECT SerialNumber, SMBIOSBIOSVersion, ReleaseDate FROM Win32_BIOS");
@@ -466,7 +462,7 @@ namespace Dorratix
                     // The three parts are joined with no separator. When there is more than one
                     // BIOS instance only the last one is kept, and an empty string is returned
                     // when there are none or the query fails.
-                    bioInfo = serialNumber + version + datetime;
+                    biosInfo = serialNumber + version + datetime;
                 }
             }
             catch (Exception ex)
@@ -474,7 +470,7 @@ namespace Dorratix
                 Console.WriteLine(ex.ToString());
             }
 
-            return bioInfo;
+            return biosInfo;
         }
     }
 }
